@@ -86,16 +86,20 @@ namespace WindowsFormsApplication1
             ClientSize = new Size(x,y);
         }       
         /// <summary>
-        /// Hides the menu but shows no view, so the form is left without the menu or the return
-        /// button.
+        /// There is no text or diagram for the laws yet, so this hides the menu and shows only the
+        /// return button, at a view's size so that the button is in sight.
         /// </summary>
         private void LoS_Click(object sender, EventArgs e)
         {
             HideButtons();          
+            FormSizeChange(600, 320);
+            menuBtn.Visible = true;
         }
         private void LoC_Click(object sender, EventArgs e)
         {
             HideButtons();
+            FormSizeChange(600, 320);
+            menuBtn.Visible = true;
         }
         /// <summary>
         /// This runs the view before hiding the menu, while the other handlers hide it first; both
@@ -173,6 +177,13 @@ namespace WindowsFormsApplication1
         private void cotBtn_Click(object sender, EventArgs e)
         {
             HideButtons();                           
+            RelocateTriangleLabel(150, 9);
+            triangleLabel.Text = "Cotangent is the reciprocal of Tangent, and is written as:";
+            triangleLabel.Visible = true;
+            rtrianglePic.Image = WindowsFormsApplication1.Properties.Resources.Cotangent;
+            rtrianglePic.Visible = true;
+            FormSizeChange(600, 320);
+            menuBtn.Visible = true;
         }
 
         /// <summary>

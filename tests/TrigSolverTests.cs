@@ -69,4 +69,41 @@ public class TrigSolverTests
             Assert.Equal(new Size(600, 150), form.ClientSize);
         }
     }
+
+    [Theory]
+    [InlineData("LoS")]
+    [InlineData("LoC")]
+    public void LawButtonLeadsBackToTheMenu(string button)
+    {
+        using (var form = Open())
+        {
+            Click(form, "sineBtn");
+            Click(form, "menuBtn");
+            Click(form, button);
+            AssertShown(form, MenuNames, false);
+            var back = form.Controls["menuBtn"];
+            Assert.True(back.Visible && back.Top < form.ClientSize.Height, "Back to Menu is out of sight");
+            Click(form, "menuBtn");
+            AssertShown(form, MenuNames, true);
+        }
+    }
+
+    [Fact]
+    public void CotangentShowsItsOwnDiagram()
+    {
+        using (var form = Open())
+        {
+            var picture = (PictureBox)form.Controls["rtrianglePic"];
+            Click(form, "secBtn");
+            var secantDiagram = picture.Image;
+            Click(form, "menuBtn");
+            Click(form, "cotBtn");
+            AssertShown(form, MenuNames, false);
+            AssertShown(form, ViewNames, true);
+            Assert.StartsWith("Cotangent is", form.Controls["triangleLabel"].Text);
+            Assert.NotNull(picture.Image);
+            Assert.NotSame(secantDiagram, picture.Image);
+            Assert.Equal(new Size(600, 320), form.ClientSize);
+        }
+    }
 }
