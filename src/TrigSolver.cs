@@ -81,9 +81,9 @@ namespace WindowsFormsApplication1
         {
             triangleLabel.Location = new Point(x, y);
         }
-        private void FormSizeChange(int x,int y)
+        private void FormSizeChange(int width,int height)
         {
-            ClientSize = new Size(x,y);
+            ClientSize = new Size(width,height);
         }       
         /// <summary>
         /// There is no text or diagram for the laws yet, so this hides the menu and shows only the
